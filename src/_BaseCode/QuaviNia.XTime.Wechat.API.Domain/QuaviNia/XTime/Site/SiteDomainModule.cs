@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Site;
+
+public class SiteDomainModule : AbpModule
+{
+
+}

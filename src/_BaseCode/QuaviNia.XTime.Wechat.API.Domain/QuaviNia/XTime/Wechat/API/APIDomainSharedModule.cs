@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Wechat.API;
+
+public class APIDomainSharedModule : AbpModule
+{
+
+}
